@@ -29,8 +29,7 @@ namespace ZalleDor
                    foreach (string line in FileFunctions.ReadAsciiFile(tempPath, true))
                    {
                        VariablesWatchListRecords Record = new VariablesWatchListRecords();
-                       List<string> strValues = new List<string>();
-                       strValues = StringFunctions.ParseCommaDelimitedData(line);
+                       List<string> strValues = StringFunctions.ParseCommaDelimitedData(line);
                        // Each line needs at least two comma fields; a shorter line throws and
                        // stops loading at that line.
                        Record.Call = strValues[0];
